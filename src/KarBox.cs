@@ -144,6 +144,14 @@ namespace CytaNia
         }
 
         /// <summary>
+        /// KarBox Kontrolunu =Baslat=
+        /// </summary>
+        public KarBox()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Repaints on every resize, because the caption and body rectangles are computed from
         /// ClientSize at paint time.
         /// </summary>
