@@ -102,7 +102,7 @@ namespace CytaNia
                 yaziyeri.Y = resim.Bottom;
                 // The text strip runs from the bottom of the picture to 3 pixels above the tile
                 // bottom.
-                yaziyeri.Height = e.Bounds.Height - resim.Bottom - 3;
+                yaziyeri.Height = e.Bounds.Bottom - resim.Bottom - 3;
                 yaziyeri.Width = resim.Width - 1;
                 Rectangle cerceve = e.Bounds;
                 cerceve.X += 1;
