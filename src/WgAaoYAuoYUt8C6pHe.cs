@@ -12,7 +12,7 @@ namespace CytaNia.vOLL9NPUEqLMcOM3i5
     {
         public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
         {
-            if (context == null || context.UsageMode != LicenseUsageMode.Designtime) { return null; }
+            if (context.UsageMode != LicenseUsageMode.Designtime) { return null; }
             return new TasarimLisans(type.FullName);
         }
 

@@ -45,13 +45,13 @@ namespace CytaNia
         /// <summary>
         /// Kontrolun korumali OnDrawItem ini bir ogenin sinirlarinda, Bitmap in Graphics i uzerinde cagirir.
         /// </summary>
-        protected static Bitmap OgeCiz(ListControl Kontrol, int Index, Rectangle Sinir, DrawItemState Durum)
+        protected static Bitmap OgeCiz(ListControl Kontrol, int Index, Rectangle Sinir)
         {
             Bitmap Resim = new Bitmap(Sinir.Right, Sinir.Bottom);
             using (Graphics g = Graphics.FromImage(Resim))
             {
                 g.Clear(Color.White);
-                Cagir(Kontrol, "OnDrawItem", new DrawItemEventArgs(g, Kontrol.Font, Sinir, Index, Durum, Kontrol.ForeColor, Color.White));
+                Cagir(Kontrol, "OnDrawItem", new DrawItemEventArgs(g, Kontrol.Font, Sinir, Index, DrawItemState.None, Kontrol.ForeColor, Color.White));
             }
             return Resim;
         }

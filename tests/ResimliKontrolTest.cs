@@ -25,7 +25,7 @@ namespace CytaNia
             kombo.Rsize = new Size(30, 30);
             Assert.Equal(35, kombo.ItemHeight);
             // The picture fills 2..31 at Rsize; the text starts at 34, in ForeColor when unselected.
-            Bitmap b = OgeCiz(kombo, 0, new Rectangle(0, 0, 150, 35), DrawItemState.None);
+            Bitmap b = OgeCiz(kombo, 0, new Rectangle(0, 0, 150, 35));
             Assert.Equal(Color.Lime.ToArgb(), b.GetPixel(5, 5).ToArgb());
             Assert.Equal(Color.Lime.ToArgb(), b.GetPixel(28, 28).ToArgb());
             Assert.False(Var(b, new Rectangle(33, 3, 117, 29), Color.Lime));
@@ -40,7 +40,7 @@ namespace CytaNia
             liste.Items.Add(new stKombo { Metin = "Bir", KcResim = Dolu(Color.Lime, 60) });
             // A tile in the second row: the picture on top, the text in a framed strip under it.
             Rectangle Karo = new Rectangle(0, 60, 80, 60);
-            Bitmap b = OgeCiz(liste, 0, Karo, DrawItemState.None);
+            Bitmap b = OgeCiz(liste, 0, Karo);
             Assert.Equal(Color.Lime.ToArgb(), b.GetPixel(40, 70).ToArgb());
             Assert.False(Var(b, new Rectangle(4, 105, 72, 12), Color.Lime));
             Assert.True(Var(b, new Rectangle(4, 100, 72, 17), Color.Red));
@@ -48,7 +48,7 @@ namespace CytaNia
 
             // Without text the picture takes the whole tile less the 3-pixel inset.
             liste.YaziGoster = false;
-            b = OgeCiz(liste, 0, Karo, DrawItemState.None);
+            b = OgeCiz(liste, 0, Karo);
             Assert.Equal(Color.Lime.ToArgb(), b.GetPixel(40, 110).ToArgb());
             Assert.Equal(Color.Lime.ToArgb(), b.GetPixel(75, 115).ToArgb());
             Assert.False(Var(b, Karo, Color.Red));
