@@ -59,7 +59,11 @@ namespace CytaNia
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-
+            if (disposing)
+            {
+                if (fonclay != null) { fonclay.Dispose(); }
+                strFormat.Dispose();
+            }
             base.Dispose(disposing);
 
         }
@@ -82,7 +86,7 @@ namespace CytaNia
         /// <summary>
         /// Kontrolde yazi rengini ayarlar.
         /// </summary>
-        public override Color ForeColor { get { return base.ForeColor; } set { base.ForeColor = value; fonclay = new SolidBrush(this.ForeColor); } }
+        public override Color ForeColor { get { return base.ForeColor; } set { base.ForeColor = value; if (fonclay != null) { fonclay.Dispose(); } fonclay = new SolidBrush(this.ForeColor); } }
         
         /// <summary>
         /// Secilen ogenin metnini getirir

@@ -119,8 +119,12 @@ namespace CytaNia
                     {
                         e.Graphics.DrawRectangle(Pens.Gray, yaziyeri);
                     }
-                    e.Graphics.DrawString(h.Metin, e.Font,
-                       new SolidBrush(this.ForeColor), yaziyeri, strFormat);
+                    using (SolidBrush yaziFirca = new SolidBrush(this.ForeColor))
+                    {
+                        e.Graphics.DrawString(h.Metin, e.Font,
+                           yaziFirca, yaziyeri, strFormat);
+                    }
+                    strFormat.Dispose();
                 }
             }
             if ((e.State & DrawItemState.Focus) == DrawItemState.Focus)

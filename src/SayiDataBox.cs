@@ -43,10 +43,11 @@ namespace CytaNia
         /// <param name="e"></param>
         protected override void OnBindingContextChanged(EventArgs e)
         {
-            // Only a binding on the Text property is adjusted. The handler is attached each time
-            // the binding context changes.
+            // Only a binding on the Text property is adjusted. The handler is attached once: a
+            // copy left from an earlier binding context change is taken off first.
             if (this.DataBindings["Text"] != null)
             {
+                this.DataBindings["Text"].Parse -= new ConvertEventHandler(conA_B);
                 this.DataBindings["Text"].Parse += new ConvertEventHandler(conA_B);
                 this.DataBindings["Text"].FormatString = formatrebinding;
             }
@@ -74,7 +75,7 @@ namespace CytaNia
         /// <param name="e"></param>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-          
+            base.OnKeyPress(e);
             // Backspace (character 8) is always allowed through so the user can delete.
             if (e.KeyChar==8ul)
             {

@@ -58,6 +58,8 @@ namespace CytaNia
         public void SayiDataBox_YalnizRakamVeGeriSilme()
         {
             SayiDataBox kutu = new SayiDataBox();
+            int Olay = 0;
+            kutu.KeyPress += (s, e) => Olay++;
             foreach (char Tus in "09\b")
             {
                 KeyPressEventArgs e = new KeyPressEventArgs(Tus);
@@ -70,6 +72,8 @@ namespace CytaNia
                 Cagir(kutu, "OnKeyPress", e);
                 Assert.True(e.Handled);
             }
+            // Abonelere olay her tusta ulasir.
+            Assert.Equal(7, Olay);
         }
 
         [Fact]
