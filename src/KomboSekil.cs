@@ -18,9 +18,9 @@ namespace CytaNia
     {
         
         
-        private Rectangle m_Renk;
+        private Rectangle m_ResimAlani;
         private Size m_SimBoyut;
-        private Brush fonclay;
+        private Brush m_YaziFirca;
         private int RESIMBoyut;
         private int RGenisX;
         private int RYukseklikY;
@@ -41,7 +41,7 @@ namespace CytaNia
             // DropDownList stops typed text, so Text always reflects a selected item.
             DrawMode = DrawMode.OwnerDrawFixed;
             DropDownStyle = ComboBoxStyle.DropDownList;
-            m_Renk = new Rectangle(new Point(0, 0), m_SimBoyut);
+            m_ResimAlani = new Rectangle(new Point(0, 0), m_SimBoyut);
             // Default picture size is 18 x 18, so items are 23 pixels high.
             m_SimBoyut = new Size(18, 18);
             // Item height is the picture height plus 5, leaving room for the 2-pixel inset and the
@@ -61,7 +61,7 @@ namespace CytaNia
         {
             if (disposing)
             {
-                if (fonclay != null) { fonclay.Dispose(); }
+                if (m_YaziFirca != null) { m_YaziFirca.Dispose(); }
                 strFormat.Dispose();
             }
             base.Dispose(disposing);
@@ -86,7 +86,7 @@ namespace CytaNia
         /// <summary>
         /// Kontrolde yazi rengini ayarlar.
         /// </summary>
-        public override Color ForeColor { get { return base.ForeColor; } set { base.ForeColor = value; if (fonclay != null) { fonclay.Dispose(); } fonclay = new SolidBrush(this.ForeColor); } }
+        public override Color ForeColor { get { return base.ForeColor; } set { base.ForeColor = value; if (m_YaziFirca != null) { m_YaziFirca.Dispose(); } m_YaziFirca = new SolidBrush(this.ForeColor); } }
         
         /// <summary>
         /// Secilen ogenin metnini getirir
@@ -107,7 +107,6 @@ namespace CytaNia
             int intIndex = e.Index;
          
      
-            Graphics g = e.Graphics;
             e.DrawBackground();
             // With an empty list only the background is painted. Index -1 also occurs for the edit
             // area with no selection.
@@ -127,24 +126,24 @@ namespace CytaNia
                 // The picture is drawn at a 2-pixel inset at its fixed size, whatever the image's
                 // own size.
                 e.Graphics.DrawImage(KomboDegerleri.Resim, RGenisX, RYukseklikY, m_SimBoyut.Width, m_SimBoyut.Height);
-                Rectangle PopFontPath = (Rectangle)e.Bounds;
+                Rectangle YaziAlani = e.Bounds;
                 // The text area starts 2 pixels after the picture and is 2 pixels shorter than it.
-                PopFontPath.X = RGenisX + m_SimBoyut.Width + 2;
-                PopFontPath.Y = RYukseklikY;
-                PopFontPath.Height = (((int)m_SimBoyut.Height) - 2);
-                PopFontPath.Width = (((int)e.Bounds.Width) - ((int)PopFontPath.X) - 3);
+                YaziAlani.X = RGenisX + m_SimBoyut.Width + 2;
+                YaziAlani.Y = RYukseklikY;
+                YaziAlani.Height = m_SimBoyut.Height - 2;
+                YaziAlani.Width = e.Bounds.Width - YaziAlani.X - 3;
                 e.Graphics.DrawRectangle(Pens.SlateBlue, e.Bounds.X + 2, e.Bounds.Y + 1, e.Bounds.Width - 5, e.Bounds.Height - 3);
 
                 // Selected items use the system highlight text color, so the text stays readable
                 // on the highlight background.
                 if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                 {
-                    e.Graphics.DrawString(KomboDegerleri.Metin, e.Font, System.Drawing.SystemBrushes.HighlightText, PopFontPath, strFormat);
+                    e.Graphics.DrawString(KomboDegerleri.Metin, e.Font, System.Drawing.SystemBrushes.HighlightText, YaziAlani, strFormat);
                 }
                 else
                 {
                   
-                    e.Graphics.DrawString(KomboDegerleri.Metin, e.Font, fonclay, PopFontPath, strFormat);
+                    e.Graphics.DrawString(KomboDegerleri.Metin, e.Font, m_YaziFirca, YaziAlani, strFormat);
                 }
             }
         

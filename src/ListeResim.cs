@@ -16,7 +16,7 @@ namespace CytaNia
     public class ListeResim : ListBox
     {     
         bool yaziCerceve=false;
-        bool yaziGozcu = true;
+        bool yaziGoster = true;
 
         static ListeResim()
         {
@@ -32,9 +32,9 @@ namespace CytaNia
         /// </summary>
         public bool YaziGoster
         {
-            get { return yaziGozcu; } 
+            get { return yaziGoster; } 
             set { 
-                yaziGozcu = value; 
+                yaziGoster = value; 
             }
         }
         /// <summary>
@@ -70,7 +70,6 @@ namespace CytaNia
         {
             int intIndex = e.Index;
     
-            Graphics g = e.Graphics;
             e.DrawBackground();
             if (Items.Count < 1)
             {
@@ -79,25 +78,25 @@ namespace CytaNia
             }
             if (intIndex > -1)
             {
-                int FontHeight = 0;
+                int YaziYuksekligi = 0;
                 // Space under the picture is reserved for one text line plus 3 pixels, and only
                 // when text is shown.
-                if (yaziGozcu) { FontHeight = (int)e.Font.GetHeight() + 3; }
+                if (yaziGoster) { YaziYuksekligi = (int)e.Font.GetHeight() + 3; }
                 // The text strip never takes more than half the tile, so the picture keeps at
                 // least half. With a 60-pixel tile the cap is 30.
-                if (FontHeight > e.Bounds.Height / 2) { FontHeight = e.Bounds.Height / 2; }
-                Rectangle resim = (Rectangle)e.Bounds;
+                if (YaziYuksekligi > e.Bounds.Height / 2) { YaziYuksekligi = e.Bounds.Height / 2; }
+                Rectangle resim = e.Bounds;
                 resim.X += 3;
                 resim.Y += 3;
                 // The picture fills the tile inset by 3 on each side, minus the text strip. For a
                 // 60-pixel tile and a 16-pixel strip that leaves 38.
-                resim.Height -= 6 + FontHeight;
+                resim.Height -= 6 + YaziYuksekligi;
                 resim.Width -= 6;
                 // Every item must be an stKombo. The picture comes from KcResim and the caption
                 // from Metin.
-                stKombo h = (stKombo)Items[intIndex];
-                e.Graphics.DrawImage(h.KcResim, resim);
-                Rectangle yaziyeri = (Rectangle)e.Bounds;
+                stKombo KomboDegerleri = (stKombo)Items[intIndex];
+                e.Graphics.DrawImage(KomboDegerleri.KcResim, resim);
+                Rectangle yaziyeri = e.Bounds;
                 yaziyeri.X = resim.X;
                 yaziyeri.Y = resim.Bottom;
                 // The text strip runs from the bottom of the picture to 3 pixels above the tile
@@ -110,7 +109,7 @@ namespace CytaNia
                 cerceve.Height -= 2;
                 cerceve.Width -= 2;
                 e.Graphics.DrawRectangle(Pens.Gray, cerceve);
-                if (yaziGozcu)
+                if (yaziGoster)
                 {
                     System.Drawing.StringFormat strFormat = new System.Drawing.StringFormat();
                     strFormat.Alignment = System.Drawing.StringAlignment.Center;
@@ -121,7 +120,7 @@ namespace CytaNia
                     }
                     using (SolidBrush yaziFirca = new SolidBrush(this.ForeColor))
                     {
-                        e.Graphics.DrawString(h.Metin, e.Font,
+                        e.Graphics.DrawString(KomboDegerleri.Metin, e.Font,
                            yaziFirca, yaziyeri, strFormat);
                     }
                     strFormat.Dispose();
