@@ -47,8 +47,8 @@ namespace CytaNia
             // copy left from an earlier binding context change is taken off first.
             if (this.DataBindings["Text"] != null)
             {
-                this.DataBindings["Text"].Parse -= new ConvertEventHandler(conA_B);
-                this.DataBindings["Text"].Parse += new ConvertEventHandler(conA_B);
+                this.DataBindings["Text"].Parse -= new ConvertEventHandler(BosMetniDBNullYap);
+                this.DataBindings["Text"].Parse += new ConvertEventHandler(BosMetniDBNullYap);
                 this.DataBindings["Text"].FormatString = formatrebinding;
             }
             base.OnBindingContextChanged(e);
@@ -56,14 +56,14 @@ namespace CytaNia
         private void conB_a(object h, ConvertEventArgs o)
         {
         }
-        private void conA_B(object h, ConvertEventArgs o)
+        private void BosMetniDBNullYap(object sender, ConvertEventArgs e)
         {
 
             // Empty input is stored as DBNull, so the data source receives a null rather than an
             // empty string it cannot convert to a number.
-            if (o.Value.ToString() == string.Empty)
+            if (e.Value.ToString() == string.Empty)
             {
-                o.Value = DBNull.Value;
+                e.Value = DBNull.Value;
                
             }
         }
@@ -77,7 +77,7 @@ namespace CytaNia
         {
             base.OnKeyPress(e);
             // Backspace (character 8) is always allowed through so the user can delete.
-            if (e.KeyChar==8ul)
+            if (e.KeyChar == '\b')
             {
                 return;
             }
