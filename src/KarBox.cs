@@ -124,7 +124,7 @@ namespace CytaNia
 
         private Image m_GrupResim;
         private Image m_GrupArkaResim;
-        private int m_GrupResimKoordinat;
+        private int m_GrupResimBoyut;
 
         private KarBoxGradientMode m_CizimModu;
         private Color m_GrupArkaPlanRenk;
@@ -308,7 +308,7 @@ namespace CytaNia
         /// Baslik alani Resim boyutu
         /// </summary>
         [Category("GrupKar"), Description("Baslik Resim Boyutu")]
-        public int ResimBoyut { get { return m_GrupResimKoordinat; } set { m_GrupResimKoordinat = value; Invalidate(); } }
+        public int ResimBoyut { get { return m_GrupResimBoyut; } set { m_GrupResimBoyut = value; Invalidate(); } }
         /// <summary>
         /// On ve arka renk dagilim secenegi
         /// </summary>
@@ -391,7 +391,7 @@ namespace CytaNia
             {
                 Boyut.Height += m_GrupBaslikBoy;
             }
-            if (BaslikEni > 0) { Boyut.Width = m_GrupBaslikEni; } else { Boyut.Width += 10f; };
+            if (BaslikEni > 0) { Boyut.Width = m_GrupBaslikEni; } else { Boyut.Width += 10f; }
             return Boyut;
         }
         /// <summary>
@@ -415,17 +415,17 @@ namespace CytaNia
             Graphics g = e.Graphics;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             bool Kalinkenarmi = (Cevre == KarBoxCevre.CerceveDolu || Cevre == KarBoxCevre.CerceveBos);
-            bool Buyuklufark = (Baslik == "");
+            bool BaslikYok = (Baslik == "");
             bool Sinircizgivarmi = (KenarCizgiKalinlik > 0);
             RectangleF BaslikOlcumu = RectangleF.Empty;
-            RectangleF BaslikX = RectangleF.Empty;
+            RectangleF BaslikAlani = RectangleF.Empty;
             // A detached caption uses the full corner radius. An attached caption uses half, so it
             // sits more flatly on the body edge.
-            float TileSizeBaslik = (BaslikAyri ? YuvarlakKenar : YuvarlakKenar / 2f);
+            float BaslikYuvarlak = (BaslikAyri ? YuvarlakKenar : YuvarlakKenar / 2f);
             // Framed modes reserve the frame on both sides. The other modes reserve it only once.
             int Genislik = ClientSize.Width - (CevreKalinlik + 3) * (Kalinkenarmi ? 2 : 1);
             SizeF baslikolcum = SizeF.Empty;
-            if (!Buyuklufark)
+            if (!BaslikYok)
             {
                 BaslikForm = new StringFormat();
                 BaslikForm.LineAlignment = StringAlignment.Center;
@@ -455,7 +455,7 @@ namespace CytaNia
                     if ((Genislik - this.BaslikX) < this.ClientSize.Width) { GenKoordinat = (Genislik - this.BaslikX) + 2; }
                 }
                 BaslikOlcumu = new RectangleF(X1, 4, baslikolcum.Width, baslikolcum.Height);
-                BaslikX = new RectangleF(this.BaslikX, 4, GenKoordinat, baslikolcum.Height);
+                BaslikAlani = new RectangleF(this.BaslikX, 4, GenKoordinat, baslikolcum.Height);
             }
 
             Pen BaslikSinirKalem = new Pen(KenarCizgiRenk, KenarCizgiKalinlik);
@@ -463,12 +463,12 @@ namespace CytaNia
             Brush FontFirca = new SolidBrush(ForeColor);
             Brush BaslikArkaFirca = new SolidBrush(BaslikArkaRenk);
             float AnaSahneY;
-            if(!Buyuklufark)
+            if(!BaslikYok)
             {
             // A detached caption pushes the body below it. An attached caption makes the body
             // start halfway down the caption, so the caption straddles the top edge.
             AnaSahneY = BaslikAyri ? baslikolcum.Height + CevreKalinlik + 3 : baslikolcum.Height / 2;
-            AnaSahneY += BaslikX.Top;
+            AnaSahneY += BaslikAlani.Top;
             }
             else
             {
@@ -531,11 +531,11 @@ namespace CytaNia
             }
             if (Baslik != "")
             {
-                using (GraphicsPath BaslikPath = YuvarlakEklme(BaslikX, TileSizeBaslik))
+                using (GraphicsPath BaslikPath = YuvarlakEklme(BaslikAlani, BaslikYuvarlak))
                 {
                     if (Cevre == KarBoxCevre.Golge && BaslikGolge)
                     {
-                        g.TranslateTransform((int)(CevreKalinlik / 2), (int)(CevreKalinlik / 2));
+                        g.TranslateTransform(CevreKalinlik / 2, CevreKalinlik / 2);
                         g.FillPath(CerceveFirca, BaslikPath);
                         g.ResetTransform();
                     }
@@ -550,99 +550,98 @@ namespace CytaNia
                 {
                     // Centres the picture vertically within the caption box. The picture sits 10
                     // pixels from the caption's left edge.
-                    float kox = (BaslikX.Height - ResimBoyut) / 2 + BaslikX.Top;
-                    g.DrawImage(GrupResim, (float)BaslikX.Left + 10, kox, ResimBoyut, ResimBoyut);
+                    float ResimY = (BaslikAlani.Height - ResimBoyut) / 2 + BaslikAlani.Top;
+                    g.DrawImage(GrupResim, BaslikAlani.Left + 10, ResimY, ResimBoyut, ResimBoyut);
                 }
             }
             if (BaslikForm != null) { BaslikForm.Dispose(); }
             BaslikSinirKalem.Dispose();
             CerceveFirca.Dispose();
             KullanilacakFirca.Dispose();
-            BaslikSinirKalem.Dispose();
             FontFirca.Dispose();
             BaslikArkaFirca.Dispose();
         }
        
         /// <summary>
-        /// Builds a rectangle with corners of radius Stil. A zero or negative radius gives sharp
+        /// Builds a rectangle with corners of radius Yaricap. A zero or negative radius gives sharp
         /// corners. A radius of at least half the shorter side gives a capsule shape.
         /// </summary>
-        private GraphicsPath YuvarlakEklme(RectangleF Firca, float Stil)
+        private GraphicsPath YuvarlakEklme(RectangleF Alan, float Yaricap)
         {
-            GraphicsPath patlama = new GraphicsPath();
-            if (Stil <= 0)
+            GraphicsPath Yol = new GraphicsPath();
+            if (Yaricap <= 0)
             {
-                patlama.StartFigure();
-                patlama.AddRectangle(Firca);
-                patlama.CloseFigure();
-                return patlama;
+                Yol.StartFigure();
+                Yol.AddRectangle(Alan);
+                Yol.CloseFigure();
+                return Yol;
             }
-            if (Stil >= Math.Min(Firca.Width, Firca.Height) / 2)
+            if (Yaricap >= Math.Min(Alan.Width, Alan.Height) / 2)
             {
-                return GirisYuvarlak(Firca);
+                return KapsulEklme(Alan);
             }
             // Arcs run clockwise from the top-left corner. The X/Y changes move one square to each
             // corner in turn, and the straight edges come from closing the figure.
-            float DiameterCev= Stil * 2;
+            float DiameterCev= Yaricap * 2;
             SizeF SizeCev = new SizeF(DiameterCev, DiameterCev);
-            RectangleF ArcRectCev = new RectangleF(Firca.Location, SizeCev);
-            patlama.StartFigure();
-            patlama.AddArc(ArcRectCev, 180, 90);
-            ArcRectCev.X = Firca.Right - DiameterCev;
-            patlama.AddArc(ArcRectCev, 270, 90);
-            ArcRectCev.Y = Firca.Bottom - DiameterCev;
-            patlama.AddArc(ArcRectCev, 0, 90);
-            ArcRectCev.X = Firca.Left;
-            patlama.AddArc(ArcRectCev, 90, 90);
-            patlama.CloseFigure();
-            return patlama;
+            RectangleF ArcRectCev = new RectangleF(Alan.Location, SizeCev);
+            Yol.StartFigure();
+            Yol.AddArc(ArcRectCev, 180, 90);
+            ArcRectCev.X = Alan.Right - DiameterCev;
+            Yol.AddArc(ArcRectCev, 270, 90);
+            ArcRectCev.Y = Alan.Bottom - DiameterCev;
+            Yol.AddArc(ArcRectCev, 0, 90);
+            ArcRectCev.X = Alan.Left;
+            Yol.AddArc(ArcRectCev, 90, 90);
+            Yol.CloseFigure();
+            return Yol;
         }
         /// <summary>
         /// Capsule shape: two half-circles on the short sides, or an ellipse when the rectangle is
         /// square. If arc creation throws, an ellipse is used instead.
         /// </summary>
-        private GraphicsPath GirisYuvarlak(RectangleF Firca)
+        private GraphicsPath KapsulEklme(RectangleF Alan)
         {
-            GraphicsPath Giris = new GraphicsPath();
-            Giris.StartFigure();
+            GraphicsPath Kapsul = new GraphicsPath();
+            Kapsul.StartFigure();
             try
             {
-                if (Firca.Width > Firca.Height)
+                if (Alan.Width > Alan.Height)
                 {
-                    float Cap1 = Firca.Height;
-                    SizeF KetKol= new SizeF(Cap1, Cap1);
-                    RectangleF RectKol = new RectangleF(Firca.Location,KetKol);
+                    float Cap1 = Alan.Height;
+                    SizeF KareBoyut= new SizeF(Cap1, Cap1);
+                    RectangleF KareAlan = new RectangleF(Alan.Location,KareBoyut);
                     // Left half-circle from 90 to 270 degrees, then the right one from 270 through
                     // 90. The closed figure joins them with straight edges.
-                    Giris.AddArc(RectKol, 90, 180);
-                    RectKol.X = Firca.Right - Cap1;
-                    Giris.AddArc(RectKol, 270, 180);
+                    Kapsul.AddArc(KareAlan, 90, 180);
+                    KareAlan.X = Alan.Right - Cap1;
+                    Kapsul.AddArc(KareAlan, 270, 180);
                 }
-                else if (Firca.Width < Firca.Height)
+                else if (Alan.Width < Alan.Height)
                 {
-                    float Cap1 = Firca.Width;
-                    SizeF KetCap = new SizeF(Cap1, Cap1);
-                    RectangleF KetCapsBlt= new RectangleF(Firca.Location,KetCap);
+                    float Cap1 = Alan.Width;
+                    SizeF KareBoyut = new SizeF(Cap1, Cap1);
+                    RectangleF KareAlan= new RectangleF(Alan.Location,KareBoyut);
                     // Top half-circle, then bottom half-circle, for a rectangle taller than it is
                     // wide.
-                    Giris.AddArc(KetCapsBlt, 180, 180);
-                    KetCapsBlt.Y = Firca.Bottom - Cap1;
-                    Giris.AddArc(KetCapsBlt, 0, 180);
+                    Kapsul.AddArc(KareAlan, 180, 180);
+                    KareAlan.Y = Alan.Bottom - Cap1;
+                    Kapsul.AddArc(KareAlan, 0, 180);
                 }
                 else
                 {
-                    Giris.AddEllipse(Firca);
+                    Kapsul.AddEllipse(Alan);
                 }
             }
             catch
             {
-                Giris.AddEllipse(Firca);
+                Kapsul.AddEllipse(Alan);
             }
             finally
             {
-                Giris.CloseFigure();
+                Kapsul.CloseFigure();
             }
-            return Giris;
+            return Kapsul;
         }
     }
 }
